@@ -33,15 +33,18 @@ namespace CSIUltimate
                 effect.Radius = 50;
                 this.Effect = effect;
                 frmRECEIPT rcpt = new frmRECEIPT();
-                rcpt.ShowDialog();
                 rcpt.Owner = this;
-                effect.Radius = 0;
-                this.Effect = effect;
+                rcpt.ShowDialog();
                 
             }
             catch(Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                effect.Radius = 0;
+                this.Effect = effect;
             }
         }
 
@@ -53,13 +56,17 @@ namespace CSIUltimate
                 effect.Radius = 50;
                 this.Effect = effect;
                 frmABOUTCSI abt = new frmABOUTCSI();
+                abt.Owner = this;
                 abt.ShowDialog();
-                effect.Radius = 0;
-                this.Effect = effect;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                effect.Radius = 0;
+                this.Effect = effect;
             }
         }
 
@@ -246,6 +253,8 @@ namespace CSIUltimate
 
         private void txtadmitiondate_TextChanged(object sender, TextChangedEventArgs e)
         {
+            if (!txtadmitiondate.IsKeyboardFocused)
+                return;
             DateTime date1 = System.DateTime.Now;
             txtadmitiondate.Text = date1.ToLongDateString();
         }
@@ -441,7 +450,8 @@ namespace CSIUltimate
                     c.Nationality = txtnationality.Text;
                     c.DateOfAdmin = txtadmitiondate.Text;
                     c.PhotoPath = txtimagepath.Text;
-                    c.Photo = System.IO.File.ReadAllBytes(txtimagepath.Text);//converting a file to byte 
+                    DataRowView drv = dgvContactList.SelectedItem as DataRowView;
+                    c.Photo = txtimagepath.Text == drv["PhotoPath"].ToString() ? (byte[])drv["Photo"] : System.IO.File.ReadAllBytes(txtimagepath.Text);//stored photo unless a new one was picked
 
                     bool contactinfosucess = c.Update(c);
                     if (contactinfosucess == true)
