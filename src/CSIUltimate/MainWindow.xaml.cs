@@ -191,32 +191,32 @@ namespace CSIUltimate
             }
         }
 
-        public Array myarr()
+        public Array checkcontactfields()
         {
-            string[] AB = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
+            string[] letters = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
 
-            foreach (string x1 in AB)
+            foreach (string letter in letters)
             {
-                if (this.txtstudentphone.Text == x1.ToString() )
+                if (this.txtstudentphone.Text == letter.ToString() )
                 {
                     MessageBox.Show("invalid inpute in field \n 'Student Phone'," , "CSI Message" ,MessageBoxButton.OK,MessageBoxImage.Asterisk);
                     this.txtstudentphone.Clear();
 
                 }
-                else if (this.txtfatherscontact.Text == x1.ToString())
+                else if (this.txtfatherscontact.Text == letter.ToString())
                 {
                     MessageBox.Show("invalid inpute in field \n 'Fathers Contact'," , "CSI Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtfatherscontact.Clear();
 
                 }
-                else if (this.txtmotherscontact.Text == x1.ToString())
+                else if (this.txtmotherscontact.Text == letter.ToString())
                 {
                     MessageBox.Show("invalid inpute in field \n 'Mothers Contact'," ,"CSI Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtmotherscontact.Clear();
                     
 
                 }
-                else if (this.txtrelativecontact.Text == x1.ToString())
+                else if (this.txtrelativecontact.Text == letter.ToString())
                 {
                     MessageBox.Show("invalid inpute in field \n 'Relative Contact',", "CSI Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtrelativecontact.Clear();
@@ -224,7 +224,7 @@ namespace CSIUltimate
 
                 }
             }
-            return AB;
+            return letters;
         }
 
 
@@ -232,22 +232,22 @@ namespace CSIUltimate
 
         private void txtfatherscontact_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myarr();
+            checkcontactfields();
         }
 
         private void txtmotherscontact_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myarr();
+            checkcontactfields();
         }
 
         private void txtrelativecontact_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myarr();
+            checkcontactfields();
         }
 
         private void txtstudentphone_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myarr();
+            checkcontactfields();
         }
 
 
@@ -259,48 +259,48 @@ namespace CSIUltimate
             txtadmitiondate.Text = date1.ToLongDateString();
         }
 
-        public Array myint()
+        public Array checknamefields()
         {
-            int[] num = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 };
-            foreach (int y1 in num)
+            int[] numbers = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 };
+            foreach (int number in numbers)
             {
-                if (this.txtfirstname.Text == y1.ToString())
+                if (this.txtfirstname.Text == number.ToString())
                 {
                     MessageBox.Show("invalid input at field \n  'FirstName" , "CSI Messae", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtfirstname.Clear();
                   
                 }
-                else if (this.txtmiddlename.Text == y1.ToString())
+                else if (this.txtmiddlename.Text == number.ToString())
                 {
                     MessageBox.Show("invalid input at field \n  'Middle Name" ,"CSI Messae", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtmiddlename.Clear();
                   
                 }
-                else if (this.txtlastname.Text == y1.ToString())
+                else if (this.txtlastname.Text == number.ToString())
                 {
                     MessageBox.Show("invalid input at field \n  'Last Name", "CSI Messae", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtlastname.Clear();
                    
                 }
             }
-            return num;
+            return numbers;
         }
 
 
 
         private void txtfirstname_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myint();
+            checknamefields();
         }
 
         private void txtmiddlename_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myint();
+            checknamefields();
         }
 
         private void txtlastname_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myint();
+            checknamefields();
         }
 
         private void myform_Loaded(object sender, RoutedEventArgs e)

@@ -16,7 +16,7 @@ namespace CSIUltimate
             InitializeComponent();
         }
 
-        public Array myarr()
+        public Array checkcontactfields()
         {
             string[] letters = new string[] { 
             "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", 
@@ -38,7 +38,7 @@ namespace CSIUltimate
             return letters;
         }
 
-        public Array myint()
+        public Array checknamefields()
         {
             int[] numbers = new int[] {0,1,2,3,4,5,6,7,8,9};
             foreach( var number in numbers)
@@ -131,22 +131,22 @@ namespace CSIUltimate
 
         private void txtfirstname_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myint();
+            checknamefields();
         }
 
         private void txtlastname_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myint();
+            checknamefields();
         }
 
         private void txtfatherscontact_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myarr();
+            checkcontactfields();
         }
 
         private void txtinstitutecontact_TextChanged(object sender, TextChangedEventArgs e)
         {
-            myarr();
+            checkcontactfields();
         }
     }
 }
