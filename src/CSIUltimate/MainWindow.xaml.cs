@@ -161,7 +161,6 @@ namespace CSIUltimate
 
         private void BTNSELECTPHOTO_Click_1(object sender, RoutedEventArgs e)
         {
-            studentinfoclass stdp = new studentinfoclass();
             Microsoft.Win32.OpenFileDialog openfilex = new Microsoft.Win32.OpenFileDialog();
             openfilex.Filter = "JPEG Files (*.jpeg)|*.jpeg|PNG Files(*.png)|*.png|JPG Files(*.jpg)|*.jpg|ALL FILE(*.*)|*.*";
             openfilex.DefaultExt = ".jpeg";
@@ -170,8 +169,7 @@ namespace CSIUltimate
                 return;
             }
             txtimagepath.Text = openfilex.FileName;
-            ImageSource imgsource = new BitmapImage(new Uri(txtimagepath.Text));
-            stdphoto.Source = imgsource;
+            stdphoto.Source = new BitmapImage(new Uri(txtimagepath.Text));
         }
 
         private void btnnewemail_Click(object sender, RoutedEventArgs e)
@@ -197,26 +195,26 @@ namespace CSIUltimate
 
             foreach (string letter in letters)
             {
-                if (this.txtstudentphone.Text == letter.ToString() )
+                if (this.txtstudentphone.Text == letter)
                 {
                     MessageBox.Show("invalid inpute in field \n 'Student Phone'," , "CSI Message" ,MessageBoxButton.OK,MessageBoxImage.Asterisk);
                     this.txtstudentphone.Clear();
 
                 }
-                else if (this.txtfatherscontact.Text == letter.ToString())
+                else if (this.txtfatherscontact.Text == letter)
                 {
                     MessageBox.Show("invalid inpute in field \n 'Fathers Contact'," , "CSI Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtfatherscontact.Clear();
 
                 }
-                else if (this.txtmotherscontact.Text == letter.ToString())
+                else if (this.txtmotherscontact.Text == letter)
                 {
                     MessageBox.Show("invalid inpute in field \n 'Mothers Contact'," ,"CSI Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtmotherscontact.Clear();
                     
 
                 }
-                else if (this.txtrelativecontact.Text == letter.ToString())
+                else if (this.txtrelativecontact.Text == letter)
                 {
                     MessageBox.Show("invalid inpute in field \n 'Relative Contact',", "CSI Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     this.txtrelativecontact.Clear();
@@ -255,8 +253,7 @@ namespace CSIUltimate
         {
             if (!txtadmitiondate.IsKeyboardFocused)
                 return;
-            DateTime date1 = System.DateTime.Now;
-            txtadmitiondate.Text = date1.ToLongDateString();
+            txtadmitiondate.Text = DateTime.Now.ToLongDateString();
         }
 
         public Array checknamefields()

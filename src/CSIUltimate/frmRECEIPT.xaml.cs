@@ -24,12 +24,12 @@ namespace CSIUltimate
 
             foreach (var letter in letters)
             {
-                if (txtinstitutecontact.Text == letter.ToString())
+                if (txtinstitutecontact.Text == letter)
                 {
                     MessageBox.Show("invalid inpute in field \n 'Institute Phone',", "CSI Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     txtinstitutecontact.Clear();
                 }
-                else if (txtfatherscontact.Text == letter.ToString())
+                else if (txtfatherscontact.Text == letter)
                 {
                     MessageBox.Show("invalid inpute in field \n 'Fathers Contact',", "CSI Message", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     txtfatherscontact.Clear();
